@@ -38,5 +38,9 @@ check "WebForm1: eleven icons with tooltips" 11 "$(grep -c $'\t.' <<< "$page")"
 check "WebForm1: Notes11 shows Page_Load's text as written" \
 	$'internalexternal.gif\tJunk Data: <font color=red>~!@#$%^&*()\'{}[],."&lt;&gt;\\</font>' "$(sed -n 11p <<< "$page")"
 
+check "NotesInGrid: each row's icon by age, its tooltip naming the age" \
+	"$(printf '%s\tChanging Image Dynamically In DataGrid: <font color=blue>%s</font>\n' internal.gif 13 external.gif 47 internalexternal.gif 29 facultydisabled.gif 8)" \
+	"$(icons NotesInGrid.aspx)"
+
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]
