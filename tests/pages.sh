@@ -42,5 +42,12 @@ check "NotesInGrid: each row's icon by age, its tooltip naming the age" \
 	"$(printf '%s\tChanging Image Dynamically In DataGrid: <font color=blue>%s</font>\n' internal.gif 13 external.gif 47 internalexternal.gif 29 facultydisabled.gif 8)" \
 	"$(icons NotesInGrid.aspx)"
 
+page=$(icons NotesInGrid2.aspx)
+check "NotesInGrid2: four rows" 4 "$(wc -l <<< "$page")"
+check "NotesInGrid2: Paul's empty comment gives no tooltip" internal.gif "$(sed -n 2p <<< "$page")"
+check "NotesInGrid2: Maria's comment intact" \
+	$'internal.gif\tFor displaying tooltip I\'ve used script provided by http://www.walterzorn.com. One of the best web tooltip supported by various browsers and with lots of feature. I\'ll advise everyone to go this site and get a idea of how this tooltip feature works. You\'ll also come to know system configuration while using this Custom Control.' \
+	"$(sed -n 4p <<< "$page")"
+
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]
